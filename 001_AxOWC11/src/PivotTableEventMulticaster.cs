@@ -440,6 +440,21 @@ namespace AxOWC11
 		}
 	}
 	
+	public class _NavigationEvent_ButtonClickEvent
+	{
+		public int button;
+		
+		/// <summary>
+		///Initializes a new instance of the 
+		///_NavigationEvent_ButtonClickEvent class.
+		///<para>Param name="button"</para>
+		///</summary>
+		public _NavigationEvent_ButtonClickEvent(int button)
+		{
+			this.button = button;
+		}
+	}
+	
 	[ClassInterface(ClassInterfaceType.None)]
 	public class AxPivotTableEventMulticaster : IPivotControlEvents
 	{

@@ -1,0 +1,37 @@
+// What a user's form does with the part 001 controls, with stand-ins for the ActiveX controls and their host.
+using System;
+using AxOWC11;
+using Microsoft.Office.Interop.Owc11;
+using Stubs;
+
+class Program {
+    static void Main() {
+        AxChartSpace chart = new AxChartSpace();
+        ControlStandIn chartControl = new ControlStandIn(typeof(ChChartSpace));
+        ActiveXHost.Attach(chart, chartControl.Control);
+        chart.HasChartSpaceTitle = true;
+        Console.WriteLine("chart: HasChartSpaceTitle = " + chart.HasChartSpaceTitle);
+        chart.ExportPicture("chart.gif", "gif", 640, 480);
+        ControlStandIn.Call call = chartControl.Calls[0];
+        Console.WriteLine("chart: control received " + call.Name + "(" + string.Join(", ", call.Arguments) + ")");
+        chart.MouseDownEvent += (sender, e) => Console.WriteLine("chart: MouseDown button " + e.button + " at " + e.x + "," + e.y);
+        new AxChartSpaceEventMulticaster(chart).MouseDown(1, 0, 120, 45);
+
+        AxDataSourceControl dataSource = new AxDataSourceControl();
+        ControlStandIn dataSourceControl = new ControlStandIn(typeof(IDataSourceControl));
+        ActiveXHost.Attach(dataSource, dataSourceControl.Control);
+        dataSource.ConnectionString = "Provider=Example;Data Source=orders";
+        Console.WriteLine("data source: ConnectionString = " + dataSource.ConnectionString);
+        dataSource.GetOfflineDisplayInfo(out string onlineServer, out string onlineDatabase, out string offlineServer, out string offlineDatabase);
+        Console.WriteLine("data source: control received " + dataSourceControl.Calls[0].Name + ", online server " + (onlineServer ?? "(none)"));
+        dataSource.Current += (sender, e) => Console.WriteLine("data source: Current raised");
+        new AxDataSourceControlEventMulticaster(dataSource).Current(null);
+
+        AxSpreadsheet sheet = new AxSpreadsheet();
+        sheet.SelectionChange += (sender, e) => Console.WriteLine("spreadsheet: SelectionChange raised");
+        new AxSpreadsheetEventMulticaster(sheet).SelectionChange();
+        AxPivotTable pivot = new AxPivotTable();
+        pivot.Query += (sender, e) => Console.WriteLine("pivot table: Query raised");
+        new AxPivotTableEventMulticaster(pivot).Query();
+    }
+}
