@@ -1,8 +1,12 @@
 // What a user's form does with the part 001 controls, with stand-ins for the ActiveX controls and their host.
 using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 using AxOWC11;
 using Microsoft.Office.Interop.Owc11;
 using Stubs;
+using Xceed.SmartUI;
 
 class Program {
     static void Main() {
@@ -33,5 +37,31 @@ class Program {
         AxPivotTable pivot = new AxPivotTable();
         pivot.Query += (sender, e) => Console.WriteLine("pivot table: Query raised");
         new AxPivotTableEventMulticaster(pivot).Query();
+
+        Form form = new Form();
+        SmartControl toolbar = new SmartControl();
+        toolbar.Dock = DockStyle.Fill;
+        form.Controls.Add(toolbar);
+        form.Show();
+        Application.DoEvents();
+        Console.WriteLine("smart control: shown " + toolbar.ClientSize.Width + "x" + toolbar.ClientSize.Height);
+        try {
+            toolbar.Items.Add(new LabelItem("Open"));
+        }
+        catch (LicenseException e) {
+            Console.WriteLine("smart item: refused, " + e.Message);
+        }
+        form.Close();
+    }
+}
+
+// A user's item: its size is its text's size.
+class LabelItem : SmartItem {
+    public LabelItem(string text) : base(text) {
+    }
+    protected override Size CalculateSize(Graphics graphics, Font font, StringFormat format) {
+        return Size.Ceiling(graphics.MeasureString(this.Text, font, PointF.Empty, format));
+    }
+    protected override void PaintForeground(SmartItemPaintEventArgs e) {
     }
 }
