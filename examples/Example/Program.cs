@@ -1,4 +1,4 @@
-// What a user's form does with the part 001 controls, with stand-ins for the ActiveX controls and their host.
+// What a user's form does with the controls of both parts, with stand-ins for the ActiveX controls and their host.
 using System;
 using System.ComponentModel;
 using System.Drawing;
