@@ -2,8 +2,9 @@
 // pivot table, data source control): these machines have no COM, and the chart, spreadsheet, pivot
 // and data-access engines behind the controls are not rebuilt. One ControlStandIn plays the control
 // behind any of the control interfaces in stubs/Owc11.cs: it keeps what a property is set to and gives
-// it back on get, records each method call with its arguments for a caller to read, and gives back the
-// default of a method's return type (and of each out parameter).
+// it back on get (the default of its type until it is set), records each method call with its
+// arguments for a caller to read, and gives back the default of a method's return type (and of each
+// out parameter).
 namespace Stubs {
     using System;
     using System.Collections.Generic;
@@ -36,7 +37,9 @@ namespace Stubs {
                 this.Properties[method.Name.Substring(4)] = args[args.Length - 1];
             }
             else if (method.IsSpecialName && method.Name.StartsWith("get_")) {
-                this.Properties.TryGetValue(method.Name.Substring(4), out result);
+                if (!this.Properties.TryGetValue(method.Name.Substring(4), out result)) {
+                    result = DefaultOf(method.ReturnType);
+                }
             }
             else {
                 this.Calls.Add(new Call(method.Name, (object[])args.Clone()));
