@@ -760,9 +760,9 @@ namespace Xceed.SmartUI
           if( value < 0 )
             throw new ArgumentOutOfRangeException( "Index", value, "Index must be greater or equal to zero." );
 
-          // Values above Count are pulled to the last position. For example, Count 4 with value 9
-          // becomes 3.
-          if( value > m_containingCollection.Count )
+          // Values at or above Count are pulled to the last position. For example, Count 4 with
+          // value 9 becomes 3.
+          if( value >= m_containingCollection.Count )
             value = ( m_containingCollection.Count - 1 );
 
           // In design mode the last slot is kept out of reach. With Count 5, a request for 4
@@ -889,16 +889,16 @@ namespace Xceed.SmartUI
         {
           if( m_containingCollection != null )
           {
-            // The duplicate check and removal of the old entry happen only when the item already
-            // had a non-empty key. When the old key is empty, a non-empty new key is passed to
-            // AddKey directly. Setting a key to empty removes the old entry and adds nothing.
+            // A key already used in the collection is refused. The old entry is removed only when
+            // the item had a non-empty key. Setting a key to empty removes the old entry and adds
+            // nothing.
+            if( m_containingCollection.Contains( value ) )
+            {
+              throw new ArgumentException( "A SmartItem with Key '" + value + "' already exists in the collection.", "Key" );
+            }
+
             if( m_key.Length > 0 )
             {
-              if( m_containingCollection.Contains( value ) )
-              {
-                throw new ArgumentException( "A SmartItem with Key '" + value + "' already exists in the collection.", "Key" );
-              }
-
               m_containingCollection.RemoveKey( m_key );
             }
 
@@ -1348,6 +1348,8 @@ namespace Xceed.SmartUI
 
           CalculateIdealSize();
           Invalidate();
+
+          this.OnUseMnemonicChanged( EventArgs.Empty );
         }
       }
     }
