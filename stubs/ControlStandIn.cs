@@ -37,8 +37,9 @@ namespace Stubs {
                 this.Properties[method.Name.Substring(4)] = args[args.Length - 1];
             }
             else if (method.IsSpecialName && method.Name.StartsWith("get_")) {
-                if (!this.Properties.TryGetValue(method.Name.Substring(4), out result)) {
-                    result = DefaultOf(method.ReturnType);
+                object value;
+                if (this.Properties.TryGetValue(method.Name.Substring(4), out value)) {
+                    result = value;
                 }
             }
             else {
