@@ -514,7 +514,7 @@ namespace Xceed.SmartUI
 
 
 
-    #region DisableImageIndex
+    #region DisabledImageIndex
     /// <summary>
     /// Gets or sets the index of the image retrieved from the ImageList, displayed when the SmartItem is disabled.
     /// </summary>
@@ -2632,7 +2632,7 @@ namespace Xceed.SmartUI
     }
     #endregion
 
-    #region Select PROPERTY
+    #region Select METHOD
     public void Select()
     {
       // Does nothing for items that cannot be selected.
@@ -3109,11 +3109,10 @@ namespace Xceed.SmartUI
 
     public void OpenDropDown()
     {
-      // Despite the variable name, this is the parent control. Its collection's DroppedDownItem
-      // becomes this item.
-      SmartControl rootSmartControl = this.ParentSmartControl;
-      if( rootSmartControl != null )
-        rootSmartControl.Items.DroppedDownItem = this;
+      // The parent control's collection gets this item as its DroppedDownItem.
+      SmartControl parentSmartControl = this.ParentSmartControl;
+      if( parentSmartControl != null )
+        parentSmartControl.Items.DroppedDownItem = this;
     }
 
     internal void OpenDropDown( Control control, Point point )
@@ -3134,7 +3133,7 @@ namespace Xceed.SmartUI
         parentSmartControl.DoDropDown( this, new Rectangle( dropDownLocation, dropdownBounds.Size ) );
     }
 
-    #endregion open_dropdown METHOD
+    #endregion OpenDropDown METHOD
 
     #region InvokeRemovedFromCollection METHOD
     internal void InvokeRemovedFromCollection()
@@ -3750,7 +3749,7 @@ namespace Xceed.SmartUI
     /// </summary>
     /// <param name="e">Event data passed to the method.</param>
     protected abstract void PaintForeground( SmartItemPaintEventArgs e );
-    #endregion HelperMethod_CalculateSize METHOD
+    #endregion HelperMethod_PaintForeground METHOD
 
     #endregion HELPERS METHODS
 
